@@ -1,6 +1,6 @@
 using IWshRuntimeLibrary;
 
-IWshShortcut shortcut = new WshShortcut(args[0]);
+IWshShortcut shortcut = new WshShell().CreateShortcut(args[0]);
 shortcut.TargetPath = args[1];
 shortcut.WorkingDirectory = args[2];
 shortcut.Description = args[3];

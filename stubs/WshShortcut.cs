@@ -12,4 +12,9 @@ namespace IWshRuntimeLibrary
         public string WorkingDirectory { get; set; }
         public void Save() => File.WriteAllLines(FullName, new[] { TargetPath, WorkingDirectory, Description });
     }
+
+    public class WshShell
+    {
+        public IWshShortcut CreateShortcut(string PathLink) => new WshShortcut(PathLink);
+    }
 }

@@ -8,7 +8,7 @@ namespace IWshRuntimeLibrary
         [Fact]
         public void SaveWritesShortcutToFullName()
         {
-            IWshShortcut shortcut = new WshShortcut(Path.GetTempFileName());
+            IWshShortcut shortcut = new WshShell().CreateShortcut(Path.GetTempFileName());
             shortcut.TargetPath = "/usr/bin/app";
             shortcut.WorkingDirectory = "/home";
             shortcut.Description = "My app";
