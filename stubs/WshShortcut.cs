@@ -15,6 +15,6 @@ namespace IWshRuntimeLibrary
 
     public class WshShell
     {
-        public IWshShortcut CreateShortcut(string PathLink) => new WshShortcut(PathLink);
+        public IWshShortcut CreateShortcut(string pathLink) => new WshShortcut(pathLink);
     }
 }
